@@ -465,5 +465,31 @@ namespace LorvaVio
         public virtual extern int DocWaterMark(int lType, [MarshalAs(UnmanagedType.BStr)] string strTextOrFile, int lFontSize, int lRow, int lColumn, int lFlag);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-552)]
         public virtual extern void AboutBox();
+        public virtual extern event _DFenviRiaEvents_NotifyClickEventHandler NotifyClick;
+        public virtual extern event _DFenviRiaEvents_NotifyChangeValueEventHandler NotifyChangeValue;
+        public virtual extern event _DFenviRiaEvents_NotifyResetEventHandler NotifyReset;
+        public virtual extern event _DFenviRiaEvents_NotifySumbitEventHandler NotifySumbit;
+        public virtual extern event _DFenviRiaEvents_NotifyDocOpenedEventHandler NotifyDocOpened;
+        public virtual extern event _DFenviRiaEvents_NotifyChangePageEventHandler NotifyChangePage;
+        public virtual extern event _DFenviRiaEvents_NotifyChangeCurrUserEventHandler NotifyChangeCurrUser;
+        public virtual extern event _DFenviRiaEvents_NotifyCloseDocEventHandler NotifyCloseDoc;
+        public virtual extern event _DFenviRiaEvents_NotifyChangePenColorEventHandler NotifyChangePenColor;
+        public virtual extern event _DFenviRiaEvents_NotifyChangePenWidthEventHandler NotifyChangePenWidth;
+        public virtual extern event _DFenviRiaEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+        public virtual extern event _DFenviRiaEvents_NotifyMenuMsgEventHandler NotifyMenuMsg;
+        public virtual extern event _DFenviRiaEvents_NotifyModifyStatusEventHandler NotifyModifyStatus;
+        public virtual extern event _DFenviRiaEvents_NotifyFullScreenEventHandler NotifyFullScreen;
+        public virtual extern event _DFenviRiaEvents_NotifyPosChangeEventHandler NotifyPosChange;
+        public virtual extern event _DFenviRiaEvents_NotifySelectEventHandler NotifySelect;
+        public virtual extern event _DFenviRiaEvents_JSNotifyMenuMsgEventHandler JSNotifyMenuMsg;
+        public virtual extern event _DFenviRiaEvents_NotifyBeforeActionEventHandler NotifyBeforeAction;
+        public virtual extern event _DFenviRiaEvents_JSNotifyBeforeActionEventHandler JSNotifyBeforeAction;
+        public virtual extern event _DFenviRiaEvents_NotifyLineActionEventHandler NotifyLineAction;
+        public virtual extern event _DFenviRiaEvents_NotifyDocumentEventEventHandler NotifyDocumentEvent;
+        public virtual extern event _DFenviRiaEvents_NotifyAfterActionEventHandler NotifyAfterAction;
+        public virtual extern event _DFenviRiaEvents_NotifyChangeStatusEventHandler NotifyChangeStatus;
+        public virtual extern event _DFenviRiaEvents_NotifyPressPenEventHandler NotifyPressPen;
+        public virtual extern event _DFenviRiaEvents_NotifyAsyncCallEventHandler NotifyAsyncCall;
+        public virtual extern event _DFenviRiaEvents_NotifyMultiTouchEventHandler NotifyMultiTouch;
     }
 }
