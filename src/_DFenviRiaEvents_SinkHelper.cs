@@ -43,45 +43,45 @@ namespace LorvaVio {
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyClick.
         /// </summary>
-        public void NotifyClick(System.String a) {
+        public void NotifyClick(System.String pcName) {
             if (m_NotifyClickDelegate != null) {
-                m_NotifyClickDelegate(a);
+                m_NotifyClickDelegate(pcName);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyChangeValue.
         /// </summary>
-        public void NotifyChangeValue(System.String a, System.String b) {
+        public void NotifyChangeValue(System.String pcName, System.String pcNewValue) {
             if (m_NotifyChangeValueDelegate != null) {
-                m_NotifyChangeValueDelegate(a, b);
+                m_NotifyChangeValueDelegate(pcName, pcNewValue);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyReset.
         /// </summary>
-        public void NotifyReset(System.String a) {
+        public void NotifyReset(System.String pcName) {
             if (m_NotifyResetDelegate != null) {
-                m_NotifyResetDelegate(a);
+                m_NotifyResetDelegate(pcName);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifySumbit.
         /// </summary>
-        public void NotifySumbit(System.String a) {
+        public void NotifySumbit(System.String pcName) {
             if (m_NotifySumbitDelegate != null) {
-                m_NotifySumbitDelegate(a);
+                m_NotifySumbitDelegate(pcName);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyDocOpened.
         /// </summary>
-        public void NotifyDocOpened(int a) {
+        public void NotifyDocOpened(int lOpenResult) {
             if (m_NotifyDocOpenedDelegate != null) {
-                m_NotifyDocOpenedDelegate(a);
+                m_NotifyDocOpenedDelegate(lOpenResult);
             }
         }
 
@@ -142,9 +142,9 @@ namespace LorvaVio {
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyMenuMsg.
         /// </summary>
-        public void NotifyMenuMsg(int a, ref int b) {
+        public void NotifyMenuMsg(int lCmd, ref int plContinue) {
             if (m_NotifyMenuMsgDelegate != null) {
-                m_NotifyMenuMsgDelegate(a, ref b);
+                m_NotifyMenuMsgDelegate(lCmd, ref plContinue);
             }
         }
 
@@ -169,108 +169,108 @@ namespace LorvaVio {
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyPosChange.
         /// </summary>
-        public void NotifyPosChange(System.String a) {
+        public void NotifyPosChange(System.String pcNoteName) {
             if (m_NotifyPosChangeDelegate != null) {
-                m_NotifyPosChangeDelegate(a);
+                m_NotifyPosChangeDelegate(pcNoteName);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifySelect.
         /// </summary>
-        public void NotifySelect(System.String a, int b) {
+        public void NotifySelect(System.String pcName, int lNoteType) {
             if (m_NotifySelectDelegate != null) {
-                m_NotifySelectDelegate(a, b);
+                m_NotifySelectDelegate(pcName, lNoteType);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::JSNotifyMenuMsg.
         /// </summary>
-        public void JSNotifyMenuMsg(int a) {
+        public void JSNotifyMenuMsg(int lCmd) {
             if (m_JSNotifyMenuMsgDelegate != null) {
-                m_JSNotifyMenuMsgDelegate(a);
+                m_JSNotifyMenuMsgDelegate(lCmd);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyBeforeAction.
         /// </summary>
-        public void NotifyBeforeAction(int a, int b, System.String c, System.String d, ref int e) {
+        public void NotifyBeforeAction(int lActionType, int lType, System.String strName, System.String strValue, ref int plContinue) {
             if (m_NotifyBeforeActionDelegate != null) {
-                m_NotifyBeforeActionDelegate(a, b, c, d, ref e);
+                m_NotifyBeforeActionDelegate(lActionType, lType, strName, strValue, ref plContinue);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::JSNotifyBeforeAction.
         /// </summary>
-        public void JSNotifyBeforeAction(int a, int b, System.String c, System.String d) {
+        public void JSNotifyBeforeAction(int lActionType, int lType, System.String strName, System.String strValue) {
             if (m_JSNotifyBeforeActionDelegate != null) {
-                m_JSNotifyBeforeActionDelegate(a, b, c, d);
+                m_JSNotifyBeforeActionDelegate(lActionType, lType, strName, strValue);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyLineAction.
         /// </summary>
-        public void NotifyLineAction(int a, int b, int c) {
+        public void NotifyLineAction(int lPage, int lStartPos, int lEndPos) {
             if (m_NotifyLineActionDelegate != null) {
-                m_NotifyLineActionDelegate(a, b, c);
+                m_NotifyLineActionDelegate(lPage, lStartPos, lEndPos);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyDocumentEvent.
         /// </summary>
-        public void NotifyDocumentEvent(System.String a) {
+        public void NotifyDocumentEvent(System.String strName) {
             if (m_NotifyDocumentEventDelegate != null) {
-                m_NotifyDocumentEventDelegate(a);
+                m_NotifyDocumentEventDelegate(strName);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyAfterAction.
         /// </summary>
-        public void NotifyAfterAction(int a, int b, System.String c, System.String d) {
+        public void NotifyAfterAction(int lActionType, int lType, System.String strName, System.String strValue) {
             if (m_NotifyAfterActionDelegate != null) {
-                m_NotifyAfterActionDelegate(a, b, c, d);
+                m_NotifyAfterActionDelegate(lActionType, lType, strName, strValue);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyChangeStatus.
         /// </summary>
-        public void NotifyChangeStatus(int a) {
+        public void NotifyChangeStatus(int lStatusType) {
             if (m_NotifyChangeStatusDelegate != null) {
-                m_NotifyChangeStatusDelegate(a);
+                m_NotifyChangeStatusDelegate(lStatusType);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyPressPen.
         /// </summary>
-        public void NotifyPressPen(int a, int b, int c) {
+        public void NotifyPressPen(int lScreenX, int lScreenY, int lPress) {
             if (m_NotifyPressPenDelegate != null) {
-                m_NotifyPressPenDelegate(a, b, c);
+                m_NotifyPressPenDelegate(lScreenX, lScreenY, lPress);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyAsyncCall.
         /// </summary>
-        public void NotifyAsyncCall(int a, int b, System.String c) {
+        public void NotifyAsyncCall(int lCallID, int lRet, System.String strRet) {
             if (m_NotifyAsyncCallDelegate != null) {
-                m_NotifyAsyncCallDelegate(a, b, c);
+                m_NotifyAsyncCallDelegate(lCallID, lRet, strRet);
             }
         }
 
         /// <summary>
         /// Implements _DFenviRiaEvents::NotifyMultiTouch.
         /// </summary>
-        public void NotifyMultiTouch(int a, int b, int c, int d, int e, int f, int g, int h, int i, int j, int k) {
+        public void NotifyMultiTouch(int lPtFlag, int lScreenX1, int lScreenY1, int lScreenX2, int lScreenY2, int lScreenX3, int lScreenY3, int lScreenX4, int lScreenY4, int lScreenX5, int lScreenY5) {
             if (m_NotifyMultiTouchDelegate != null) {
-                m_NotifyMultiTouchDelegate(a, b, c, d, e, f, g, h, i, j, k);
+                m_NotifyMultiTouchDelegate(lPtFlag, lScreenX1, lScreenY1, lScreenX2, lScreenY2, lScreenX3, lScreenY3, lScreenX4, lScreenY4, lScreenX5, lScreenY5);
             }
         }
 
