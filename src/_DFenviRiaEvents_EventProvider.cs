@@ -64,7 +64,7 @@ namespace LorvaVio {
             // interface, surfaces as an exception. m_ConnectionPoint then stays null and no list
             // is created, so the next add_ call runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Created only after the lookup succeeds, so a failed lookup never leaves a list
             // without a connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
