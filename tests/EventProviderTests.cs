@@ -30,7 +30,7 @@ namespace LorvaVio {
         }
 
         [Fact]
-        public void Job1_NewFenviRiaCreatesFenviRiaClassWhoseMethodsKeepTheDispIds() {
+        public void NewFenviRiaCreatesFenviRiaClassWhoseMethodsKeepTheDispIds() {
             Assert.Equal(typeof(FenviRiaClass), typeof(FenviRia).GetCustomAttribute<CoClassAttribute>().CoClass);
             InterfaceMapping map = typeof(FenviRiaClass).GetInterfaceMap(typeof(_DFenviRia));
             Assert.Equal(204, map.InterfaceMethods.Length);
@@ -42,14 +42,14 @@ namespace LorvaVio {
         }
 
         [Fact]
-        public void Job2_HandlerReceivesTheControlsEvent() {
+        public void HandlerReceivesTheControlsEvent() {
             Connect(control).NotifyClick += OnClick;
             control.Raise(sink => sink.NotifyClick("alpha"));
             Assert.Equal(new[] { "click alpha" }, calls);
         }
 
         [Fact]
-        public void Job3_VetoFromHandlerGoesBackToTheControl() {
+        public void VetoFromHandlerGoesBackToTheControl() {
             _DFenviRiaEvents_Event events = Connect(control);
             events.NotifyMenuMsg += (int lCmd, ref int plContinue) => plContinue = lCmd == 7 ? 0 : 1;
             events.NotifyBeforeAction += (int lActionType, int lType, string strName, string strValue, ref int plContinue) =>
@@ -63,7 +63,7 @@ namespace LorvaVio {
         }
 
         [Fact]
-        public void Job4_RemovingTheLastHandlerUnadvisesItThenReleasesTheConnectionPoint() {
+        public void RemovingTheLastHandlerUnadvisesItThenReleasesTheConnectionPoint() {
             _DFenviRiaEvents_Event events = Connect(control);
             events.NotifyClick += OnClick;
             // The release needs a real COM object: here it is refused after the unadvise.
@@ -73,7 +73,7 @@ namespace LorvaVio {
         }
 
         [Fact]
-        public void Job5_DisposeUnadvisesEverySinkAndLetsNoExceptionOut() {
+        public void DisposeUnadvisesEverySinkAndLetsNoExceptionOut() {
             _DFenviRiaEvents_Event events = Connect(control);
             events.NotifyClick += OnClick;
             events.NotifyReset += OnReset;
